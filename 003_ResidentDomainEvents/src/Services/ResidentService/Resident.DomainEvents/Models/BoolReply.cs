@@ -1,0 +1,8 @@
+namespace Resident.DomainEvents.Models
+{
+    public enum BoolReply
+    {
+        No,
+        Yes
+    }
+}

@@ -1,0 +1,9 @@
+namespace Resident.DomainEvents.Models
+{
+    public enum Gender
+    {
+        Unknown,
+        Male,
+        Female
+    }
+}

@@ -1,0 +1,10 @@
+namespace Resident.DomainEvents.Models
+{
+    public enum Relationship
+    {
+        Unknown,
+        Spouse,
+        Sibling,
+        Child
+    }
+}

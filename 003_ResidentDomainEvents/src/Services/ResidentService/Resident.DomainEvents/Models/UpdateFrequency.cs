@@ -1,0 +1,8 @@
+namespace Resident.DomainEvents.Models
+{
+    public enum UpdateFrequency
+    {
+        Unknown,
+        Weekly
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using Common.Aggregate;
+
+namespace Resident.DomainEvents
+{
+    public class ResidentImageUpdated : IEvent
+    {
+        public Guid ResidentId { get; set; }
+        public string ImageName { get; set; }
+    }
+}
