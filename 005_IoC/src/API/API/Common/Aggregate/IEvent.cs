@@ -1,0 +1,6 @@
+namespace Common.Aggregate
+{
+    public interface IEvent
+    {
+    }
+}
