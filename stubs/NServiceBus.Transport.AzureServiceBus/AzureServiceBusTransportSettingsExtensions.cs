@@ -1,5 +1,6 @@
 // Stand-in for the name shortener settings of the Azure Service Bus transport: each keeps the
-// shortener it is given in the endpoint's settings, where the real transport looks for it.
+// shortener it is given in the endpoint's settings. The LearningTransport that the stand-in hands on
+// to makes no subscription or rule entities, so it never calls them.
 using System;
 using NServiceBus.Configuration.AdvancedExtensibility;
 
